@@ -1,0 +1,31 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    using System;
+
+    /// <summary>
+    /// 执行宣告扩展
+    /// </summary>
+    [Serializable]
+    public partial class CtpNetExecOrderFieldEx : CtpNetExecOrderField
+    {
+        /// <summary>
+        /// 本地报单编号
+        /// </summary>
+        public string OrderSn { get; set; }
+
+        /// <summary>
+        /// 错误编号
+        /// </summary>
+        public int ErrorID { get; set; }
+
+        /// <summary>
+        /// 错误消息
+        /// </summary>
+        public string ErrorMsg { get; set; }
+
+        /// <summary>
+        /// 合约字段扩展
+        /// </summary>
+        public CtpNetInstrumentFieldEx Instrument { get; set; }
+    }
+}

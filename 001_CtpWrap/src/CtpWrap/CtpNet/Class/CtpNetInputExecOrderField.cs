@@ -1,0 +1,21 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    using System;
+
+    /// <summary>
+    /// 输入执行宣告扩展
+    /// </summary>
+    [Serializable]
+    public partial class CtpNetInputExecOrderFieldEx : CtpNetInputExecOrderField
+    {
+        /// <summary>
+        /// 本地报单编号
+        /// </summary>
+        public string OrderSn { get; set; }
+
+        /// <summary>
+        /// 合约字段扩展
+        /// </summary>
+        public CtpNetInstrumentFieldEx Instrument { get; set; }
+    }
+}

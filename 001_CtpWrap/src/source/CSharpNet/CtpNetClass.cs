@@ -95,7 +95,7 @@ namespace FenneLin.Ctp.CtpNet
             var assembly = System.Reflection.Assembly.LoadFrom(dllPath);
             ICtpNet net = (ICtpNet)Activator.CreateInstance(assembly.GetType("FenneLin.Ctp.CtpNetCore.CtpNetCoreClass"));
             net.SetAssembly(new[] { Assembly.GetExecutingAssembly() });
-            net.SetCurrentDirectory(_currentDirectory);
+            net.SetCurrentDirectory(CurrentDirectory);
             net.SetType("CtpNet");
             return net;
         }
@@ -352,8 +352,8 @@ namespace FenneLin.Ctp.CtpNet
         /// <param name="offsetFlag">开平模式(Unknown:所有开平模式)</param>
         /// <param name="execResult">锁定方向(Unknown:所有锁定方向)</param>
         /// <returns>符合条件的执行宣告列表（本地序号），如果没有则返回一个空的List</returns>
-        public List<int> GetExecOrderSnList(string instrumentId = "", CtpNetActionTypeType actionType = CtpNetActionTypeType.Unknown,
-            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.Unknown, CtpNetExecResultType execResult = CtpNetExecResultType.Unknown)
+        public List<int> GetExecOrderSnList(string instrumentId = "", CtpNetActionTypeType actionType = CtpNetActionTypeType.None,
+            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.None, CtpNetExecResultType execResult = CtpNetExecResultType.None)
         {
             return proxy.GetExecOrderSnList(instrumentId, actionType, offsetFlag, execResult);
         }
@@ -521,7 +521,7 @@ namespace FenneLin.Ctp.CtpNet
         /// <param name="direction">买卖方向</param>
         /// <param name="offsetFlag">开平方式</param>
         /// <returns>返回响应码</returns>
-        public CtpNetResponseCode CancelOrderEx(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.Unknown, CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.Unknown)
+        public CtpNetResponseCode CancelOrderEx(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.None, CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.None)
         {
             return proxy.CancelOrderEx(instrumentId, direction, offsetFlag);
         }
@@ -543,8 +543,8 @@ namespace FenneLin.Ctp.CtpNet
         /// <param name="direction">买卖方向(Unknown:所有方向)</param>
         /// <param name="offsetFlag">开平模式(Unknown:所有开平模式)</param>
         /// <param name="orderStatus">报单状态(Unknown:所有报单状态)</param>
-        public List<int> GetOrderSnList(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.Unknown,
-            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.Unknown, CtpNetOrderStatusType orderStatus = CtpNetOrderStatusType.Unknown)
+        public List<int> GetOrderSnList(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.None,
+            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.None, CtpNetOrderStatusType orderStatus = CtpNetOrderStatusType.None)
         {
             return proxy.GetOrderSnList(instrumentId, direction, offsetFlag, orderStatus);
         }
@@ -557,8 +557,8 @@ namespace FenneLin.Ctp.CtpNet
         /// <param name="offsetFlag">开平模式(Unknown:所有开平模式)</param>
         /// <param name="orderStatus">报单状态(Unknown:所有报单状态)</param>
         /// <returns>符合条件的报单列表，如果没有则返回一个空的List</returns>
-        public List<CtpNetOrderFieldEx> GetOrders(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.Unknown,
-            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.Unknown, CtpNetOrderStatusType orderStatus = CtpNetOrderStatusType.Unknown)
+        public List<CtpNetOrderFieldEx> GetOrders(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.None,
+            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.None, CtpNetOrderStatusType orderStatus = CtpNetOrderStatusType.None)
         {
             return proxy.GetOrders(instrumentId, direction, offsetFlag, orderStatus);
         }
@@ -591,8 +591,8 @@ namespace FenneLin.Ctp.CtpNet
         /// <param name="offsetFlag">开平模式(Unknown:所有开平模式)</param>
         /// <param name="hedgeFlag">投机套保模式(Unknown:所有方向)</param>
         /// <returns>返回成交单列表</returns>
-        public List<CtpNetTradeFieldEx> GetTrades(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.Unknown,
-            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.Unknown, CtpNetHedgeFlagType hedgeFlag = CtpNetHedgeFlagType.Unknown)
+        public List<CtpNetTradeFieldEx> GetTrades(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.None,
+            CtpNetOffsetFlagType offsetFlag = CtpNetOffsetFlagType.None, CtpNetHedgeFlagType hedgeFlag = CtpNetHedgeFlagType.None)
         {
             return proxy.GetTrades(instrumentId, direction, offsetFlag, hedgeFlag);
         }
@@ -605,7 +605,7 @@ namespace FenneLin.Ctp.CtpNet
         /// <param name="direction">买卖方向(Unknown:所有方向)</param>
         /// <param name="hedgeFlag">投机套保模式(Unknown:所有方向)</param>
         /// <returns>返回持仓列表</returns>
-        public List<CtpNetInvestorPositionFieldEx> GetPositions(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.Unknown, CtpNetHedgeFlagType hedgeFlag = CtpNetHedgeFlagType.Unknown)
+        public List<CtpNetInvestorPositionFieldEx> GetPositions(string instrumentId = "", CtpNetDirectionType direction = CtpNetDirectionType.None, CtpNetHedgeFlagType hedgeFlag = CtpNetHedgeFlagType.None)
         {
             return proxy.GetPositions(instrumentId, direction, hedgeFlag);
         }

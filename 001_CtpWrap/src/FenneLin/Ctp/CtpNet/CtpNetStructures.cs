@@ -3,7 +3,7 @@ using System;
 namespace FenneLin.Ctp.CtpNet
 {
     public enum CtpNetActionFlagType { Delete = '0', Modify = '3' }
-    public enum CtpNetActionTypeType { Exec = '1', Abandon = '2' }
+    public enum CtpNetActionTypeType { None = 0, Null = None, Exec = '1', Abandon = '2' }
     public enum CtpNetAlgorithmType { All = '1', OnlyLost = '2', OnlyGain = '3', None = '4' }
     public enum CtpNetAvailabilityFlagType { Invalid = '0', Valid = '1', Repeal = '2' }
     public enum CtpNetBankAccTypeType { BankBook = '1',  SavingCard = '2', CreditCard = '3' }
@@ -17,14 +17,14 @@ namespace FenneLin.Ctp.CtpNet
     public enum CtpNetCombinationTypeType { Future = '0', BUL = '1', BER = '2',  STD = '3', STG = '4', PRT = '5', CLD = '6' }
     public enum CtpNetContingentConditionType { Immediately = '1', Touch = '2', TouchProfit = '3', ParkedOrder = '4', LastPriceGreaterThanStopPrice = '5', LastPriceGreaterEqualStopPrice = '6', LastPriceLesserThanStopPrice = '7', LastPriceLesserEqualStopPrice = '8', AskPriceGreaterThanStopPrice = '9', AskPriceGreaterEqualStopPrice = 'A', AskPriceLesserThanStopPrice = 'B', AskPriceLesserEqualStopPrice = 'C', BidPriceGreaterThanStopPrice = 'D', BidPriceGreaterEqualStopPrice = 'E', BidPriceLesserThanStopPrice = 'F', BidPriceLesserEqualStopPrice = 'H' }
     public enum CtpNetCustTypeType { Person = '0', Institution = '1' }
-    public enum CtpNetDirectionType { Buy = '0', Sell = '1' }
+    public enum CtpNetDirectionType { None = 0, Null = None, Buy = '0', Sell = '1' }
     public enum CtpNetDisconnectReasonType { None = 0, NetworkReadFailed = 0x1001, NetworkWriteFailed = 0x1002, ReceiveHeartbeatTimeout = 0x2001, SendHeartbeatFailed = 0x2002, ReceiveWrongMessage = 0x2003 }
     public enum CtpNetEventType { Unknown = 0, OnMarketDataServerConnected = 1, OnMarketDataServerDisconnected = 2, OnMarketDataServerLogin = 3, OnTradeServerConnected = 4, OnTradeServerDisconnected = 5, OnTradeServerLogin = 6, OnTradeServerLogout = 7, OnInitialized = 8, OnReleased = 9 }
     public enum CtpNetExchangeIDType { Unknown = 0, CFFEX = 1, SHFE = 2, DCE = 3, CZCE = 4, INE = 5, SZSE = 6, SHSE = 7, HKEX = 8 }
     public enum CtpNetExchangePropertyType { Normal = '0', GenOrderByTrade = '1' }
     public enum CtpNetExecOrderCloseFlagType { AutoClose = '0', NotToClose = '1' }
     public enum CtpNetExecOrderPositionFlagType { Reserve = '0', UnReserve = '1' }
-    public enum CtpNetExecResultType { NoExec = 'n', Canceled = 'c', OK = '0', NoPosition = '1', NoDeposit = '2', NoParticipant = '3', NoClient = '4', NoInstrument = '6', NoRight = '7', InvalidVolume = '8', NoEnoughHistoryTrade = '9', Unknown = 'a' }
+    public enum CtpNetExecResultType { None = 0, Null = None, NoExec = 'n', Canceled = 'c', OK = '0', NoPosition = '1', NoDeposit = '2', NoParticipant = '3', NoClient = '4', NoInstrument = '6', NoRight = '7', InvalidVolume = '8', NoEnoughHistoryTrade = '9', Unknown = 'a' }
     public enum CtpNetFeePayFlagType { BEN = '0', OUR = '1', SHA = '2' }
     public enum CtpNetFindMarginRateAlgoIDType { Base = '1', DCE = '2', CZCE = '3' }
     public enum CtpNetForQuoteStatusType { Submitted = 'a', Accepted = 'b', Rejected = 'c' }
@@ -33,7 +33,7 @@ namespace FenneLin.Ctp.CtpNet
     public enum CtpNetGenderType { Unknown = '0', Male = '1', Female = '2' }
     public enum CtpNetHandlePositionAlgoIDType { Base = '1', DCE = '2', CZCE = '3' }
     public enum CtpNetHandleTradingAccountAlgoIDType { Base = '1', DCE = '2', CZCE = '3' }
-    public enum CtpNetHedgeFlagType { Speculation = '1', Arbitrage = '2', Hedge = '3', MarketMaker = '5' }
+    public enum CtpNetHedgeFlagType { None = 0, Speculation = '1', Arbitrage = '2', Hedge = '3', MarketMaker = '5' }
     public enum CtpNetIdCardTypeType
     {
         EID = '0',
@@ -60,7 +60,7 @@ namespace FenneLin.Ctp.CtpNet
     public enum CtpNetIncludeCloseProfitType { Include = '0', NotInclude = '2' }
     public enum CtpNetInstLifePhaseType { NotStart = '0', Started = '1', Pause = '2', Expired = '3' }
     public enum CtpNetInstStatusEnterReasonType { Automatic = '1', Manual = '2', Fuse = '3' }
-    public enum CtpNetInstrumentStatusType { BeforeTrading = '0', NoTrading = '1', Continous = '2', AuctionOrdering = '3', AuctionBalance = '4', AuctionMatch = '5', Closed = '6' }
+    public enum CtpNetInstrumentStatusType { Null = 0, BeforeTrading = '0', NoTrading = '1', Continous = '2', AuctionOrdering = '3', AuctionBalance = '4', AuctionMatch = '5', Closed = '6' }
     public enum CtpNetInvestorRangeType { All = '1', Group = '2', Single = '3' }
     public enum CtpNetLastFragmentType { Yes = '0', No = '1' }
     public enum CtpNetLoginModeType { Trade = '0', Transfer = '1' }
@@ -68,7 +68,7 @@ namespace FenneLin.Ctp.CtpNet
     public enum CtpNetMaxMarginSideAlgorithmType { NO = '0', YES = '1' }
     public enum CtpNetMoneyAccountStatusType { Normal = '0', Cancel = '1' }
     public enum CtpNetMortgageFundUseRangeType { None = '0', Margin = '1', All = '2' }
-    public enum CtpNetOffsetFlagType { Open = '0', Close = '1', ForceClose = '2', CloseToday = '3', CloseYesterday = '4', ForceOff = '5', LocalForceClose = '6' }
+    public enum CtpNetOffsetFlagType { None = 0, Null = None, Open = '0', Close = '1', ForceClose = '2', CloseToday = '3', CloseYesterday = '4', ForceOff = '5', LocalForceClose = '6' }
     public enum CtpNetOpenOrDestroyType { Open = '1', Destroy = '0' }
     public enum CtpNetOptSelfCloseFlagType { CloseSelfOptionPosition = '1', ReserveOptionPosition = '2', SellCloseSelfFuturePosition = '3', }
     public enum CtpNetOptionRoyaltyPriceTypeType { PreSettlementPrice = '1', OpenPrice = '4', MaxPreSettlementPrice = '5' }
@@ -94,7 +94,7 @@ namespace FenneLin.Ctp.CtpNet
         FiveLevelPrice = 'G'
     }
     public enum CtpNetOrderSourceType { Participant = '0', Administrator = '1' }
-    public enum CtpNetOrderStatusType { AllTraded = '0', PartTradedQueueing = '1', PartTradedNotQueueing = '2', NoTradeQueueing = '3', NoTradeNotQueueing = '4', Canceled = '5', Unknown = 'a', NotTouched = 'b', Touched = 'c' }
+    public enum CtpNetOrderStatusType { None = 0, Null = None, NoResult = None, AllTraded = '0', PartTradedQueueing = '1', PartTradedNotQueueing = '2', NoTradeQueueing = '3', NoTradeNotQueueing = '4', Canceled = '5', Unknown = 'a', NotTouched = 'b', Touched = 'c' }
     public enum CtpNetOrderSubmitStatusType { InsertSubmitted = '0', CancelSubmitted = '1', ModifySubmitted = '2', Accepted = '3', InsertRejected = '4', CancelRejected = '5', ModifyRejected = '6' }
     public enum CtpNetOrderTypeType { Normal = '0', DeriveFromQuote = '1', DeriveFromCombination = '2', Combination = '3', ConditionalOrder = '4', Swap = '5' }
     public enum CtpNetParkedOrderStatusType { NotSend = '1', Send = '2', Deleted = '3' }

@@ -27,5 +27,15 @@ foreach (CtpNetInvestorPositionFieldEx position in ctp.GetPositions())
 
 ctp.SubscribeMarketData("cu2702");
 
+// 报单: 以卖一价买入开仓即成交; 远离市价的报单挂着, 然后撤单
+ctp.OnTrade += trade => Console.WriteLine($"[成交] #{trade.OrderSn} {trade.InstrumentID} {trade.Direction} {trade.OffsetFlag} {trade.Volume} 手 @{trade.Price}");
+CtpNetDepthMarketDataField tick = ctp.GetMarketData("cu2702");
+int filled = ctp.OpenLong("cu2702", 1, tick.AskPrice1);
+Console.WriteLine($"报单 #{filled}: {ctp.GetOrderStatus(filled)}");
+CtpNetInvestorPositionFieldEx cu = ctp.GetPosition("cu2702", CtpNetDirectionType.Buy);
+Console.WriteLine($"持仓 cu2702 多 {cu.Position} 手 (今 {cu.TodayPosition}), 可平今 {cu.ClosableTodayPosition}, 开仓均价 {cu.OpenAveragePrice}");
+int resting = ctp.OpenLong("cu2702", 1, tick.BidPrice1 - 100);
+Console.WriteLine($"报单 #{resting}: {ctp.GetOrderStatus(resting)}, 撤单: {ctp.CancelOrder(resting).ToNameString()}, 现在 {ctp.GetOrderStatus(resting)}");
+
 ctp.Release();
 return 0;

@@ -236,7 +236,7 @@ namespace CtpFront
                     {
                         Instrument = inst, Direction = Text(p, "direction") == "short" ? CtpNetDirectionType.Sell : CtpNetDirectionType.Buy,
                         Volume = (int)Number(p, "volume"), OpenPrice = Number(p, "price", inst.PreSettlementPrice), Today = false,
-                        OpenDate = Text(p, "date", TradingDay), TradeID = NextTradeID()
+                        OpenDate = Text(p, "date", PreviousDay), TradeID = NextTradeID()
                     });
                 }
                 Investors.Add(investor);
@@ -253,6 +253,14 @@ namespace CtpFront
         {
             string value = (string)e.Attribute(name);
             return string.IsNullOrWhiteSpace(value) ? defaultValue : double.Parse(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// 昨仓未写开仓日期时, 取交易日前一天
+        /// </summary>
+        private string PreviousDay
+        {
+            get { return DateTime.ParseExact(TradingDay, "yyyyMMdd", CultureInfo.InvariantCulture).AddDays(-1).ToString("yyyyMMdd"); }
         }
 
         private string NextTradeID()

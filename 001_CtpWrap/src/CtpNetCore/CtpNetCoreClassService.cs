@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Speech.Synthesis;
 using FenneLin.Ctp.CtpNet;
 
 namespace FenneLin.Ctp.CtpNetCore
@@ -375,19 +376,49 @@ namespace FenneLin.Ctp.CtpNetCore
 
         #region 语音
 
+        private SpeechSynthesizer _speechSynthesizer;
+
+        private SpeechSynthesizer Synthesizer
+        {
+            get { return _speechSynthesizer ?? (_speechSynthesizer = new SpeechSynthesizer()); }
+        }
+
         public List<string> GetSpeakerNames()
         {
-            throw new NotImplementedException();
+            return Synthesizer.GetInstalledVoices().Select(v => v.VoiceInfo.Name).ToList();
         }
 
         public CtpNetResponseCode SetSpeakParameter(string speakerName = "", int volume = 100, int rate = 0)
         {
-            throw new NotImplementedException();
+            if (volume < 0 || volume > 100 || rate < -10 || rate > 10)
+                return CtpNetResponseCode.ParameterOutOfRange;
+            if (!string.IsNullOrEmpty(speakerName))
+            {
+                if (!GetSpeakerNames().Contains(speakerName))
+                    return CtpNetResponseCode.CanNotFindSpeaker;
+                Synthesizer.SelectVoice(speakerName);
+            }
+            Synthesizer.Volume = volume;
+            Synthesizer.Rate = rate;
+            return CtpNetResponseCode.Success;
         }
 
         public CtpNetResponseCode Speak(string text, bool cancleBefore = true)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrEmpty(text))
+                return CtpNetResponseCode.ParameterNullReference;
+            try
+            {
+                if (cancleBefore)
+                    Synthesizer.SpeakAsyncCancelAll();
+                Synthesizer.SpeakAsync(text);
+                return CtpNetResponseCode.Success;
+            }
+            catch (Exception ex)
+            {
+                Log("语音播报失败: " + ex.Message);
+                return CtpNetResponseCode.CommonError;
+            }
         }
 
         #endregion

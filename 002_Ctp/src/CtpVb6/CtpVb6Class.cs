@@ -929,6 +929,7 @@ namespace NORRIDOR
 
         string _currentDirectory;
         CtpNetCoreClass ctp;
+        static int _mapperInitialized;
 
         public CtpVb6Class()
         {
@@ -952,6 +953,8 @@ namespace NORRIDOR
             }
             _currentDirectory = directory;
 
+            // AutoMapper 的静态配置每个进程只能初始化一次
+            if (System.Threading.Interlocked.Exchange(ref _mapperInitialized, 1) == 0)
             Mapper.Initialize(cfg =>
             {
                 cfg.CreateMap<CtpNetAccountRegisterFieldEx, BankAccountRegisterInfo>();

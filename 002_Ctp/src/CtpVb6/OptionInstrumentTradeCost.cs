@@ -1,4 +1,3 @@
-using CtpNetCore;
 using System;
 using System.Runtime.InteropServices;
 

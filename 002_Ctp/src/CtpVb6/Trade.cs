@@ -1,5 +1,4 @@
 using System;
-using CtpNetCore;
 using System.Runtime.InteropServices;
 
 

@@ -50,7 +50,7 @@ namespace NORRIDOR
         void OnInsertForQuote(InputForQuoteInfo info, RspInfo rsp);
 
         [DispId(69)]
-        void OnExecOrdere(ExecOrderInfo execOrder);
+        void OnExecOrder(ExecOrderInfo execOrder);
 
         [DispId(70)]
         void OnQueryMarginRate(InstrumentMarginRateInfo rate);

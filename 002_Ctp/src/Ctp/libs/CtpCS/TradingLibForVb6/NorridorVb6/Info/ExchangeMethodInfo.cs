@@ -1,4 +1,3 @@
-using CTP;
 
 namespace NORRIDOR
 {

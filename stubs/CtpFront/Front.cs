@@ -69,6 +69,14 @@ namespace CtpFront
             return loaded.Answers(address) ? loaded : null;
         }
 
+        /// <summary>
+        /// 在注册的地址中找出第一个有前置应答的
+        /// </summary>
+        internal static Front FindAny(IEnumerable<string> addresses)
+        {
+            return addresses.Select(Find).FirstOrDefault(f => f != null);
+        }
+
         internal static string PlainAddress(string address)
         {
             address = (address ?? string.Empty).Trim();

@@ -43,12 +43,7 @@ namespace CtpFront
 
         public void Init()
         {
-            foreach (string address in _addresses)
-            {
-                _front = Front.Find(address);
-                if (_front != null)
-                    break;
-            }
+            _front = Front.FindAny(_addresses);
             if (_front == null)
                 return;
             _front.Connect(this);

@@ -62,12 +62,7 @@ namespace CtpFront
         /// </summary>
         public void Init()
         {
-            foreach (string address in _addresses)
-            {
-                _front = Front.Find(address);
-                if (_front != null)
-                    break;
-            }
+            _front = Front.FindAny(_addresses);
             if (_front == null)
                 return;
             _front.Connect(this);

@@ -191,69 +191,69 @@ namespace FenneLin.Ctp.CtpNetCore
 
         public CtpNetInstrumentMarginRateField QueryMarginRate(CtpNetQryInstrumentMarginRateField pRequest)
         {
-            if (!IsTradeServerLogined || pRequest == null)
-                return null;
-            pRequest.BrokerID = _loginInfo.BrokerID;
-            pRequest.InvestorID = _loginInfo.UserID;
-            if (pRequest.HedgeFlag == CtpNetHedgeFlagType.None)
-                pRequest.HedgeFlag = CtpNetHedgeFlagType.Speculation;
-            CtpNetInstrumentMarginRateField result = _traderApi.ReqQryInstrumentMarginRate(pRequest);
-            OnQueryMarginRate?.Invoke(result, QueryRspInfo(result));
-            return result;
+            return QueryRate(pRequest, request =>
+            {
+                request.BrokerID = _loginInfo.BrokerID;
+                request.InvestorID = _loginInfo.UserID;
+                if (request.HedgeFlag == CtpNetHedgeFlagType.None)
+                    request.HedgeFlag = CtpNetHedgeFlagType.Speculation;
+                return _traderApi.ReqQryInstrumentMarginRate(request);
+            }, (result, rsp) => OnQueryMarginRate?.Invoke(result, rsp));
         }
 
         public CtpNetInstrumentCommissionRateField QueryCommissionRate(CtpNetQryInstrumentCommissionRateField pRequest)
         {
-            if (!IsTradeServerLogined || pRequest == null)
-                return null;
-            pRequest.BrokerID = _loginInfo.BrokerID;
-            pRequest.InvestorID = _loginInfo.UserID;
-            CtpNetInstrumentCommissionRateField result = _traderApi.ReqQryInstrumentCommissionRate(pRequest);
-            OnQueryCommissionRate?.Invoke(result, QueryRspInfo(result));
-            return result;
+            return QueryRate(pRequest, request =>
+            {
+                request.BrokerID = _loginInfo.BrokerID;
+                request.InvestorID = _loginInfo.UserID;
+                return _traderApi.ReqQryInstrumentCommissionRate(request);
+            }, (result, rsp) => OnQueryCommissionRate?.Invoke(result, rsp));
         }
 
         public CtpNetInstrumentOrderCommRateField QueryOrderCommissionRate(CtpNetQryInstrumentOrderCommRateField pRequest)
         {
-            if (!IsTradeServerLogined || pRequest == null)
-                return null;
-            pRequest.BrokerID = _loginInfo.BrokerID;
-            pRequest.InvestorID = _loginInfo.UserID;
-            CtpNetInstrumentOrderCommRateField result = _traderApi.ReqQryInstrumentOrderCommRate(pRequest);
-            OnQueryOrderCommissionRate?.Invoke(result, QueryRspInfo(result));
-            return result;
+            return QueryRate(pRequest, request =>
+            {
+                request.BrokerID = _loginInfo.BrokerID;
+                request.InvestorID = _loginInfo.UserID;
+                return _traderApi.ReqQryInstrumentOrderCommRate(request);
+            }, (result, rsp) => OnQueryOrderCommissionRate?.Invoke(result, rsp));
         }
 
         public CtpNetOptionInstrCommRateField QueryOptionCommissionRate(CtpNetQryOptionInstrCommRateField pRequest)
         {
-            if (!IsTradeServerLogined || pRequest == null)
-                return null;
-            pRequest.BrokerID = _loginInfo.BrokerID;
-            pRequest.InvestorID = _loginInfo.UserID;
-            CtpNetOptionInstrCommRateField result = _traderApi.ReqQryOptionInstrCommRate(pRequest);
-            OnQueryOptionCommissionRate?.Invoke(result, QueryRspInfo(result));
-            return result;
+            return QueryRate(pRequest, request =>
+            {
+                request.BrokerID = _loginInfo.BrokerID;
+                request.InvestorID = _loginInfo.UserID;
+                return _traderApi.ReqQryOptionInstrCommRate(request);
+            }, (result, rsp) => OnQueryOptionCommissionRate?.Invoke(result, rsp));
         }
 
         public CtpNetOptionInstrTradeCostField QueryOptionTradeCost(CtpNetQryOptionInstrTradeCostField pRequest)
         {
-            if (!IsTradeServerLogined || pRequest == null)
-                return null;
-            pRequest.BrokerID = _loginInfo.BrokerID;
-            pRequest.InvestorID = _loginInfo.UserID;
-            if (pRequest.HedgeFlag == CtpNetHedgeFlagType.None)
-                pRequest.HedgeFlag = CtpNetHedgeFlagType.Speculation;
-            CtpNetOptionInstrTradeCostField result = _traderApi.ReqQryOptionInstrTradeCost(pRequest);
-            OnQueryOptionTradeCost?.Invoke(result, QueryRspInfo(result));
-            return result;
+            return QueryRate(pRequest, request =>
+            {
+                request.BrokerID = _loginInfo.BrokerID;
+                request.InvestorID = _loginInfo.UserID;
+                if (request.HedgeFlag == CtpNetHedgeFlagType.None)
+                    request.HedgeFlag = CtpNetHedgeFlagType.Speculation;
+                return _traderApi.ReqQryOptionInstrTradeCost(request);
+            }, (result, rsp) => OnQueryOptionTradeCost?.Invoke(result, rsp));
         }
 
         /// <summary>
-        /// 查询无结果时为合约无效
+        /// 费率查询: 未登录或请求为空时返回 null; 查询结果连同响应信息 (无结果时为合约无效) 以事件送出
         /// </summary>
-        private static CtpNetRspInfoFieldEx QueryRspInfo(object result)
+        private TResult QueryRate<TRequest, TResult>(TRequest request, Func<TRequest, TResult> query, Action<TResult, CtpNetRspInfoFieldEx> raise)
+            where TRequest : class where TResult : class
         {
-            return RspInfo(result == null ? CtpNetResponseCode.InvalidInstrumentID : CtpNetResponseCode.Success);
+            if (!IsTradeServerLogined || request == null)
+                return null;
+            TResult result = query(request);
+            raise(result, RspInfo(result == null ? CtpNetResponseCode.InvalidInstrumentID : CtpNetResponseCode.Success));
+            return result;
         }
 
         #endregion

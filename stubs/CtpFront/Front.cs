@@ -298,6 +298,24 @@ namespace CtpFront
 
         internal void Disconnect(MdApi md) { lock (this) _mds.Remove(md); }
 
+        /// <summary>
+        /// 模拟网络故障: 断开交易和/或行情连接; 各 API 以原因触发 OnFrontDisconnected, 之后不再应答, 也不自动重连
+        /// </summary>
+        public void DropConnections(CtpNetDisconnectReasonType reason, bool trading = true, bool marketData = true)
+        {
+            List<TraderApi> traders;
+            List<MdApi> mds;
+            lock (this)
+            {
+                traders = trading ? _traders.ToList() : new List<TraderApi>();
+                mds = marketData ? _mds.ToList() : new List<MdApi>();
+                _traders.RemoveAll(traders.Contains);
+                _mds.RemoveAll(mds.Contains);
+            }
+            foreach (TraderApi trader in traders) trader.Drop((int)reason);
+            foreach (MdApi md in mds) md.Drop((int)reason);
+        }
+
         private Investor FindInvestor(string brokerID, string userID)
         {
             return Investors.FirstOrDefault(i => i.BrokerID == brokerID && i.UserID == userID);

@@ -25,6 +25,7 @@ namespace CtpFront
         public string FlowPath { get; }
 
         public event FrontConnected OnFrontConnected;
+        public event FrontDisconnected OnFrontDisconnected;
         public event Action<CtpNetDepthMarketDataField> OnRtnDepthMarketData;
 
         internal void RaiseMarketData(CtpNetDepthMarketDataField tick) { OnRtnDepthMarketData?.Invoke(tick); }
@@ -56,6 +57,15 @@ namespace CtpFront
                 return;
             _front.Disconnect(this);
             _front = null;
+        }
+
+        /// <summary>
+        /// 前置断开连接 (Front.DropConnections)
+        /// </summary>
+        internal void Drop(int reason)
+        {
+            _front = null;
+            OnFrontDisconnected?.Invoke(reason);
         }
 
         public CtpNetRspInfoField ReqUserLogin(CtpNetReqUserLoginField request, out CtpNetRspUserLoginField response)

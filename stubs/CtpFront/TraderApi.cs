@@ -31,6 +31,7 @@ namespace CtpFront
         #region 推送事件
 
         public event FrontConnected OnFrontConnected;
+        public event FrontDisconnected OnFrontDisconnected;
         public event Action<CtpNetOrderField> OnRtnOrder;
         public event Action<CtpNetTradeField> OnRtnTrade;
         public event Action<CtpNetExecOrderField> OnRtnExecOrder;
@@ -76,6 +77,17 @@ namespace CtpFront
             _front.Disconnect(this);
             _front = null;
             Investor = null;
+        }
+
+        /// <summary>
+        /// 前置断开连接 (Front.DropConnections)
+        /// </summary>
+        internal void Drop(int reason)
+        {
+            _front = null;
+            Investor = null;
+            _authenticated = false;
+            OnFrontDisconnected?.Invoke(reason);
         }
 
         #endregion

@@ -38,6 +38,30 @@ namespace CtpNet.Tests
         }
 
         [Fact]
+        public void DroppedFrontsAreReportedWithTheirReasons()
+        {
+            var events = new List<string>();
+            Ctp.OnTradeServerDisconnected += rsp => events.Add("trade " + rsp.ErrorID + " " + rsp.ErrorMsg);
+            Ctp.OnMarketDataServerDisconnected += rsp => events.Add("md " + rsp.ErrorID + " " + rsp.ErrorMsg);
+            Login();
+
+            Front.DropConnections(CtpNetDisconnectReasonType.ReceiveHeartbeatTimeout, marketData: false);
+            Assert.False(Ctp.IsTradeServerLogined || Ctp.IsInitialized);
+            Assert.True(Ctp.IsMarketDataServerLogined);
+            Assert.Equal((int)CtpNetResponseCode.NotLogin, Ctp.OpenLong("cu2702", 1, 76000));
+
+            Front.DropConnections(CtpNetDisconnectReasonType.NetworkReadFailed, trading: false);
+            Assert.False(Ctp.IsMarketDataServerLogined);
+            Assert.Equal(CtpNetResponseCode.NotLogin, Ctp.SubscribeMarketData("cu2702"));
+            Assert.Equal(new[] { "trade 8193 CtpNet:接收心跳超时", "md 4097 CtpNet:网络读失败" }, events);
+            Assert.Contains("交易服务器断开: CtpNet:接收心跳超时", Logs);
+
+            Login();
+            Assert.True(Ctp.IsTradeServerLogined && Ctp.IsMarketDataServerLogined && Ctp.IsInitialized);
+            Assert.Equal(2, events.Count);
+        }
+
+        [Fact]
         public void RefusalsComeBackAsTheirCodes()
         {
             Assert.Equal(CtpNetResponseCode.INVALID_LOGIN, Ctp.Login(LoginInfo(password: "wrong")));

@@ -77,10 +77,13 @@ namespace CtpNet.Tests
             Assert.InRange(ine, DateTime.Now.AddSeconds(-5), DateTime.Now.AddSeconds(5));
             Assert.Contains(logs, l => l.LogContent == "初始化完成" && l.LogTime > DateTime.Now.AddMinutes(-1));
 
+            _vb6.OnTradeServerDisconnected += rsp => events.Add("dropped " + rsp.ErrorId + " " + rsp.ErrorMsg);
+            _front.DropConnections(CtpNetDisconnectReasonType.SendHeartbeatFailed);
+            Assert.False(_vb6.IsTradeServerLogined() || _vb6.IsInitialized());
+
             _vb6.Release();
-            Assert.False(_vb6.IsTradeServerLogined());
             // 先释放登录被拒的那个核心, 再连接新的
-            Assert.Equal(new[] { "released 0", "trade", "init", "released 0" }, events);
+            Assert.Equal(new[] { "released 0", "trade", "init", "dropped 8194 CtpNet:发送心跳失败", "released 0" }, events);
 
             // 第二个实例 (AutoMapper 只初始化一次)
             using var second = new CtpVb6Class();

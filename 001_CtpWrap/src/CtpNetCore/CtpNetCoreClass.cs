@@ -178,6 +178,7 @@ namespace FenneLin.Ctp.CtpNetCore
             {
                 _traderApi = new TraderApi(tradeDir);
                 _traderApi.OnFrontConnected += TraderApi_OnFrontConnected;
+                _traderApi.OnFrontDisconnected += TraderApi_OnFrontDisconnected;
                 _traderApi.OnRtnInstrumentStatus += TraderApi_OnRtnInstrumentStatus;
                 _traderApi.OnRtnTradingNotice += TraderApi_OnRtnTradingNotice;
                 _traderApi.OnRtnOrder += TraderApi_OnRtnOrder;
@@ -248,6 +249,7 @@ namespace FenneLin.Ctp.CtpNetCore
             {
                 _mdApi = new MdApi(marketDataDir);
                 _mdApi.OnFrontConnected += MdApi_OnFrontConnected;
+                _mdApi.OnFrontDisconnected += MdApi_OnFrontDisconnected;
                 _mdApi.OnRtnDepthMarketData += MdApi_OnRtnDepthMarketData;
                 foreach (string address in pLoginInfo.MarketDataServerAddress)
                     _mdApi.RegisterFront("tcp://" + address);
@@ -409,6 +411,24 @@ namespace FenneLin.Ctp.CtpNetCore
             Log("行情服务器已连接");
             _marketDataConnected.Set();
             OnMarketDataServerConnected?.Invoke();
+        }
+
+        private void TraderApi_OnFrontDisconnected(int nReason)
+        {
+            IsTradeServerLogined = false;
+            IsInitialized = false;
+            CtpNetRspInfoFieldEx rsp = RspInfo((CtpNetResponseCode)nReason);
+            Log("交易服务器断开: " + rsp.ErrorMsg);
+            OnTradeServerDisconnected?.Invoke(rsp);
+        }
+
+        private void MdApi_OnFrontDisconnected(int nReason)
+        {
+            IsMarketDataServerLogined = false;
+            IsInitialized = false;
+            CtpNetRspInfoFieldEx rsp = RspInfo((CtpNetResponseCode)nReason);
+            Log("行情服务器断开: " + rsp.ErrorMsg);
+            OnMarketDataServerDisconnected?.Invoke(rsp);
         }
 
         private void TraderApi_OnRtnTradingNotice(CtpNetTradingNoticeInfoField notice)

@@ -343,9 +343,12 @@ namespace FenneLin.Ctp.CtpNetCore
                     instrument.ProductName = product.ProductName;
                 }
                 CtpNetInstrumentStatusField status;
-                if (_instrumentStatus.TryGetValue(instrument.InstrumentID, out status))
-                    instrument.InstrumentStatus = status;
-                _instruments[instrument.InstrumentID] = instrument;
+                lock (_instrumentStatus)
+                {
+                    if (_instrumentStatus.TryGetValue(instrument.InstrumentID, out status))
+                        instrument.InstrumentStatus = status;
+                    _instruments[instrument.InstrumentID] = instrument;
+                }
             }
             Log("查询合约: " + _instruments.Count + " 个");
 
@@ -454,15 +457,19 @@ namespace FenneLin.Ctp.CtpNetCore
         public CtpNetInstrumentStatusField GetInstrumentStatus(string instrumentId)
         {
             CtpNetInstrumentStatusField status;
-            return _instrumentStatus.TryGetValue(instrumentId ?? string.Empty, out status) ? status : null;
+            lock (_instrumentStatus)
+                return _instrumentStatus.TryGetValue(instrumentId ?? string.Empty, out status) ? status : null;
         }
 
         private void TraderApi_OnRtnInstrumentStatus(CtpNetInstrumentStatusField status)
         {
-            _instrumentStatus[status.InstrumentID] = status;
-            CtpNetInstrumentFieldEx instrument;
-            if (_instruments.TryGetValue(status.InstrumentID, out instrument))
-                instrument.InstrumentStatus = status;
+            lock (_instrumentStatus)
+            {
+                _instrumentStatus[status.InstrumentID] = status;
+                CtpNetInstrumentFieldEx instrument;
+                if (_instruments.TryGetValue(status.InstrumentID, out instrument))
+                    instrument.InstrumentStatus = status;
+            }
             OnInstrumentStatus?.Invoke(status);
         }
 

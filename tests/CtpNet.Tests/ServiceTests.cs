@@ -118,7 +118,7 @@ namespace CtpNet.Tests
             Ctp.QueryBankAccountMoney(query);
             Assert.Equal(170000, balances.Last().Item1);
 
-            Ctp.FromBankToFuture(Transfer(170001));
+            Assert.Equal(CtpNetResponseCode.FBE_BANK_ACCOUNT_NO_FUNDS, Ctp.FromBankToFuture(Transfer(170001)));
             Ctp.FromFutureToBank(Transfer(900000));
             Ctp.FromBankToFuture(Transfer(1, bankPassword: "wrong"));
             Assert.Equal(new[]

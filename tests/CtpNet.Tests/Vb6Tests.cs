@@ -194,7 +194,7 @@ namespace CtpNet.Tests
             Assert.Equal(0, _vb6.QueryBankAccountMoney("3", "0001", "6228000000000003", "bank1", "acc1"));
             Assert.Equal((200000, 0), (balances.Single().Info.BankUseAmount, balances.Single().Rsp.ErrorId));
             Assert.Equal(0, _vb6.FromBankToFuture("3", "0001", "6228000000000003", "bank1", "acc1", 1000));
-            Assert.Equal(0, _vb6.FromFutureToBank("3", "0001", "6228000000000003", "bank1", "acc1", 5000000));
+            Assert.Equal((int)CtpNetResponseCode.INSUFFICIENT_MONEY, _vb6.FromFutureToBank("3", "0001", "6228000000000003", "bank1", "acc1", 5000000));
             Assert.Equal((1000, 0, "3"), (transfers[0].Info.TradeAmount, transfers[0].Rsp.ErrorId, transfers[0].Info.BankId));
             Assert.Equal((int)CtpNetResponseCode.INSUFFICIENT_MONEY, transfers[1].Rsp.ErrorId);
             Assert.Equal(870400, _vb6.GetTradingAccount().Available);

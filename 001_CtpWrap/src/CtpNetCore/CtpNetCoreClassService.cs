@@ -329,7 +329,7 @@ namespace FenneLin.Ctp.CtpNetCore
             else
                 OnFromFutureToBank?.Invoke(transfer, rsp);
             QueryTradingAccount();
-            return CtpNetResponseCode.Success;
+            return rsp.ResponseCode;
         }
 
         private string BankNameOf(string bankID)

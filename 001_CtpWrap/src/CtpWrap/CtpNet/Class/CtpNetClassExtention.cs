@@ -262,7 +262,7 @@ namespace FenneLin.Ctp.CtpNet
                     element3.Value = value;
                 }
 
-                element2.Save(configFile);
+                element1.Save(configFile);
 
                 return true;
             }

@@ -18,7 +18,7 @@ namespace FenneLin.Ctp.CtpNet
                 AssemblyName assNmae = new AssemblyName(args.Name);
                 string dllName = assNmae.Name.ToUpper() + ".DLL";
                 DirectoryInfo directoryInfo = new DirectoryInfo(dllDir);
-                FileInfo[] fileInfo = directoryInfo.GetFiles("*.dll", SearchOption.TopDirectoryOnly);
+                FileInfo[] fileInfo = directoryInfo.Exists ? directoryInfo.GetFiles("*.dll", SearchOption.TopDirectoryOnly) : new FileInfo[0];
                 foreach (FileInfo file in fileInfo)
                 {
                     if (file.Name.ToUpper() == dllName)
@@ -141,9 +141,9 @@ namespace FenneLin.Ctp.CtpNet
             //动态加载的DLL不是由默认的默认上下文加载的，因此默认方式加载DLL时不会搜索与其相同文件夹下的DLL，为了让其搜索依赖的DLL，需要自己设置环境变量
             var envPath = Environment.OSVersion.Platform == PlatformID.Unix ? "LD_LIBRARY_PATH" : "PATH";
             var path = Environment.GetEnvironmentVariable(envPath);
-            if (path != null && !path.Contains(dllDir))
+            if (path == null || !path.Contains(dllDir))
             {
-                path = dllDir + ";" + path;
+                path = string.IsNullOrEmpty(path) ? dllDir : dllDir + Path.PathSeparator + path;
                 Environment.SetEnvironmentVariable(envPath, path);
             }
 

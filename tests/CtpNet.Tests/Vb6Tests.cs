@@ -57,6 +57,17 @@ namespace CtpNet.Tests
         }
 
         [Fact]
+        public void IDispatchIsSafeForScripting()
+        {
+            Guid dispatch = new Guid("00020400-0000-0000-C000-000000000046"), other = Guid.NewGuid();
+            int supported = 0, enabled = 0;
+            Assert.Equal(0, _vb6.GetInterfaceSafetyOptions(ref dispatch, ref supported, ref enabled));
+            Assert.Equal(1, enabled);
+            Assert.Equal(0, _vb6.SetInterfaceSafetyOptions(ref dispatch, 1, 1));
+            Assert.NotEqual(0, _vb6.GetInterfaceSafetyOptions(ref other, ref supported, ref enabled));
+        }
+
+        [Fact]
         public void LoginRefusesEmptyAddressListsAndReleases()
         {
             Assert.Equal((int)CtpNetResponseCode.vb6_marketDataServerAddressList_isNull, _vb6.Login("8888", " ", Trade, "100001", "pass1"));
@@ -103,6 +114,16 @@ namespace CtpNet.Tests
             Assert.Equal((int)CtpNetResponseCode.INVALID_LOGIN, _vb6.LoginByConfigFile(config, "100001", "wrong"));
             Assert.Equal(0, _vb6.LoginByConfigFile(config, "100001", "pass1"));
             Assert.True(_vb6.IsInitialized());
+            Assert.Equal(3, _vb6.GetInstrumentCount());
+
+            // 同一地址换成只有两个合约的前置: 重新登录后合约表随之更新
+            XDocument other = XDocument.Load(Path.Combine(_dir, "front.xml"));
+            other.Descendants().Where(e => (string)e.Attribute("id") == "m2705-C-3000" || (string)e.Attribute("instrument") == "m2705-C-3000").Remove();
+            other.Save(Path.Combine(_dir, "other.xml"));
+            Front.Load(Path.Combine(_dir, "other.xml"));
+            Assert.Equal(0, _vb6.LoginByConfigFile(config, "100001", "pass1"));
+            Assert.Equal(2, _vb6.GetInstrumentCount());
+            Assert.Null(_vb6.GetInstrumentById("m2705-C-3000"));
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace NORRIDOR
     {
         #region IObjectSafety
         const string IidIDispatch = "{00020400-0000-0000-C000-000000000046}";
-        const string IidIDispatchEx = "{a6ef9860-c720-11d0-9337-00a0c90dcaa9}";
+        const string IidIDispatchEx = "{A6EF9860-C720-11D0-9337-00A0C90DCAA9}";
 
         const string IidIPersistStorage = "{0000010A-0000-0000-C000-000000000046}";
         const string IidIPersistStream = "{00000109-0000-0000-C000-000000000046}";
@@ -49,7 +49,7 @@ namespace NORRIDOR
         public int GetInterfaceSafetyOptions(ref Guid riid, ref int pdwSupportedOptions, ref int pdwEnabledOptions)
         {
             int rc;
-            string? iid = riid.ToString("B");
+            string? iid = riid.ToString("B").ToUpperInvariant();
 
             pdwSupportedOptions = InterfacesafeForUntrustedCaller | InterfacesafeForUntrustedData;
 
@@ -90,7 +90,7 @@ namespace NORRIDOR
         public int SetInterfaceSafetyOptions(ref Guid riid, int dwOptionSetMask, int dwEnabledOptions)
         {
             int rc = EFail;
-            string sGuid = riid.ToString("B");
+            string sGuid = riid.ToString("B").ToUpperInvariant();
 
             switch (sGuid)
             {
@@ -993,6 +993,11 @@ namespace NORRIDOR
 
         private void RegEvent()
         {
+            lock (_getInstrumentLock)
+            {
+                _instrumentList = null!;
+                _instrumentDic = null!;
+            }
             if (ctp == null) { return; }
             ctp.OnMarketDataServerConnected += Ctp_OnMarketDataServerConnected;
             ctp.OnMarketDataServerDisconnected += Ctp_OnMarketDataServerDisconnected;

@@ -15,8 +15,8 @@ namespace FenneLin.Ctp.CtpNet
             ReleaseDll();
             AppDomain.CurrentDomain.AssemblyResolve += (sender, args) =>
             {
-                AssemblyName assNmae = new AssemblyName(args.Name);
-                string dllName = assNmae.Name.ToUpper() + ".DLL";
+                AssemblyName assemblyName = new AssemblyName(args.Name);
+                string dllName = assemblyName.Name.ToUpper() + ".DLL";
                 DirectoryInfo directoryInfo = new DirectoryInfo(dllDir);
                 FileInfo[] fileInfo = directoryInfo.Exists ? directoryInfo.GetFiles("*.dll", SearchOption.TopDirectoryOnly) : new FileInfo[0];
                 foreach (FileInfo file in fileInfo)

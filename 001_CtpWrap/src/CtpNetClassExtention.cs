@@ -237,32 +237,32 @@ namespace FenneLin.Ctp.CtpNet
             {
                 if (!File.Exists(configFile)) return false;
 
-                XElement element1;
+                XElement configRoot;
                 XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                 using (XmlReader reader = XmlReader.Create(configFile, settings))
-                    element1 = XElement.Load(reader);
+                    configRoot = XElement.Load(reader);
 
-                XElement element2 = null;
-                if (string.Equals(element1.Name.ToString(), rootElementName, StringComparison.CurrentCultureIgnoreCase))
-                    element2 = element1;
+                XElement root = null;
+                if (string.Equals(configRoot.Name.ToString(), rootElementName, StringComparison.CurrentCultureIgnoreCase))
+                    root = configRoot;
 
-                if (element2 == null)
-                    element2 = element1.Element(rootElementName);
+                if (root == null)
+                    root = configRoot.Element(rootElementName);
 
-                if (element2 == null) return false;
+                if (root == null) return false;
 
-                XElement element3 = element2.Element(key);
-                if (element3 == null)
+                XElement setting = root.Element(key);
+                if (setting == null)
                 {
-                    element3 = new XElement(key, value);
-                    element2.Add(element3);
+                    setting = new XElement(key, value);
+                    root.Add(setting);
                 }
                 else
                 {
-                    element3.Value = value;
+                    setting.Value = value;
                 }
 
-                element1.Save(configFile);
+                configRoot.Save(configFile);
 
                 return true;
             }
